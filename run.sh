@@ -1,18 +1,55 @@
 #!/usr/bin/env bash
-# ./run.sh test   builds src/, stubs/ and tests/, runs the tests under Mono and prints "N passed, N failed"
+# ./run.sh test   builds src/, stubs/ and tests/, starts PostgreSQL, runs the tests under Mono and
+#                 prints "N passed, N failed", then stops what it started
 set -euo pipefail
 root=$(cd "$(dirname "$0")" && pwd)
 work="$root/.run"
 mkdir -p "$work"
+pgbin=$(dirname "$(command -v initdb || ls /usr/lib/postgresql/*/bin/initdb | tail -n 1)")
+pgport=55432
+
+as_postgres()
+{
+    if [ "$(id -u)" = 0 ]
+    then
+        runuser -u postgres -- "$@"
+    else
+        "$@"
+    fi
+}
+
+start_database()
+{
+    local data="$work/pgdata"
+    if [ ! -d "$data" ]
+    then
+        mkdir -p "$data"
+        [ "$(id -u)" = 0 ] && chown postgres "$data"
+        as_postgres "$pgbin/initdb" -D "$data" -U postgres --auth=trust -E UTF8 >/dev/null
+    fi
+    as_postgres "$pgbin/pg_ctl" -D "$data" -l "$data/postgres.log" -w -o "-h 127.0.0.1 -p $pgport -k /tmp" start >/dev/null
+    trap stop_services EXIT
+    if [ -z "$(psql -h 127.0.0.1 -p $pgport -U postgres -tAc "SELECT 1 FROM pg_database WHERE datname = 'expresslink'")" ]
+    then
+        psql -h 127.0.0.1 -p $pgport -U postgres -qc "CREATE DATABASE expresslink"
+        psql -h 127.0.0.1 -p $pgport -U postgres -d expresslink -q -v ON_ERROR_STOP=1 -f "$root/src/ExpressLinkDatabase.sql"
+    fi
+}
+
+stop_services()
+{
+    as_postgres "$pgbin/pg_ctl" -D "$work/pgdata" -m fast stop >/dev/null || true
+}
 
 build()
 {
-    dotnet build "$root/tests/ExpressLinkCloudEdition.Tests.csproj" -nologo -v q
+    dotnet build "$root/tests/ExpressLinkCloudEdition.Tests.csproj" -nologo -v q -clp:ErrorsOnly
 }
 
 run_tests()
 {
     build
+    start_database
     local out="$root/tests/bin/Debug/net48"
     local status=0
     (cd "$work" && mono "${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" \

@@ -53,9 +53,8 @@ namespace ExpressLinkCloudEdition
                             // Renaming before parsing takes the manifest out of the "*.xml" scan,
                             // so a later run never imports it twice, even if parsing fails. The
                             // timestamp keeps repeat manifests of the same name from colliding.
-                            // Because ToLower is applied to the whole path, the path is lowercased
-                            // and every ".xml" in it is replaced, not only the extension.
-                            string newFileExtension = file.FullName.ToLower().Replace(".xml", "_" + DateTime.Now.ToString("yyyyMMddHHmmss") + ".processed");
+                            // Only the extension is replaced; the rest of the path keeps its case.
+                            string newFileExtension = Path.ChangeExtension(file.FullName, null) + "_" + DateTime.Now.ToString("yyyyMMddHHmmss") + ".processed";
                             file.MoveTo(newFileExtension);
                             batchFile.ImportFilePath = newFileExtension;
                             try

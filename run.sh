@@ -1,6 +1,6 @@
 #!/usr/bin/env bash
-# ./run.sh test   builds src/, stubs/ and tests/, starts PostgreSQL, runs the tests under Mono and
-#                 prints "N passed, N failed", then stops what it started
+# ./run.sh test   builds src/, stubs/ and tests/, starts PostgreSQL, Azurite and the remote file service
+#                 stand-in, runs the tests under Mono, prints "N passed, N failed", then stops what it started
 set -euo pipefail
 root=$(cd "$(dirname "$0")" && pwd)
 work="$root/.run"
@@ -36,20 +36,51 @@ start_database()
     fi
 }
 
+wait_for_port()
+{
+    for i in $(seq 1 100)
+    do
+        (exec 3<>"/dev/tcp/127.0.0.1/$1") 2>/dev/null && return 0
+        sleep 0.2
+    done
+    echo "nothing listens on port $1" >&2
+    return 1
+}
+
+start_services()
+{
+    start_database
+    mkdir -p "$work/azurite"
+    "$root/stubs/node_modules/.bin/azurite-blob" --blobHost 127.0.0.1 --blobPort 10000 --location "$work/azurite" \
+        --disableTelemetry >"$work/azurite.log" 2>&1 &
+    echo $! >"$work/azurite.pid"
+    wait_for_port 10000
+    mono "$root/stubs/RemoteFileServer/bin/Debug/net48/RemoteFileServer.exe" >"$work/remotefileserver.log" 2>&1 &
+    echo $! >"$work/remotefileserver.pid"
+    wait_for_port 8733
+}
+
 stop_services()
 {
+    for name in remotefileserver azurite
+    do
+        [ -f "$work/$name.pid" ] && kill "$(cat "$work/$name.pid")" 2>/dev/null || true
+        rm -f "$work/$name.pid"
+    done
     as_postgres "$pgbin/pg_ctl" -D "$work/pgdata" -m fast stop >/dev/null || true
 }
 
 build()
 {
     dotnet build "$root/tests/ExpressLinkCloudEdition.Tests.csproj" -nologo -v q -clp:ErrorsOnly
+    dotnet build "$root/stubs/RemoteFileServer/RemoteFileServer.csproj" -nologo -v q -clp:ErrorsOnly
+    [ -d "$root/stubs/node_modules" ] || npm ci --prefix "$root/stubs" --no-audit --no-fund
 }
 
 run_tests()
 {
     build
-    start_database
+    start_services
     local out="$root/tests/bin/Debug/net48"
     local status=0
     (cd "$work" && mono "${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" \

@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Threading;
+using ExpressLinkCloudEdition.RemoteFileServicesReference;
 using Xunit;
 
 namespace ExpressLinkCloudEdition.Tests
@@ -51,22 +52,39 @@ namespace ExpressLinkCloudEdition.Tests
             }
         }
 
+        public static void SignIn()
+        {
+            string serviceTicket;
+            Assert.True(new RemoteFileServicesClient().Login(out serviceTicket, "tester@example.com", "secret"));
+            Usettings.Default["serviceTicket"] = serviceTicket;
+        }
+
         /// <summary>
-        /// The workers that have no busy check are waited for through the status they leave.
+        /// The workers that have no busy check are waited for through what they leave behind.
         /// </summary>
-        public static LocalFile WaitForStatus(Guid localFileId, string status)
+        public static void WaitFor(Func<bool> condition)
         {
             for (int i = 0; i < 600; i++)
             {
-                LocalFile localFile = Files().Single(f => f.LocalFileId == localFileId);
-                if (localFile.Status == status)
+                try
                 {
-                    return localFile;
+                    if (condition())
+                    {
+                        return;
+                    }
+                }
+                catch (Exception)
+                {
                 }
                 Thread.Sleep(100);
             }
-            Assert.Fail("status never became " + status);
-            return null;
+            Assert.Fail("timed out");
+        }
+
+        public static LocalFile WaitForStatus(Guid localFileId, string status)
+        {
+            WaitFor(() => Files().Single(f => f.LocalFileId == localFileId).Status == status);
+            return Files().Single(f => f.LocalFileId == localFileId);
         }
     }
 }

@@ -55,7 +55,8 @@ start_services()
         --disableTelemetry >"$work/azurite.log" 2>&1 &
     echo $! >"$work/azurite.pid"
     wait_for_port 10000
-    mono "$root/stubs/RemoteFileServer/bin/Debug/net48/RemoteFileServer.exe" >"$work/remotefileserver.log" 2>&1 &
+    export REMOTE_FILE_SERVER_LOG="$work/remotefileserver.log"
+    mono "$root/stubs/RemoteFileServer/bin/Debug/net48/RemoteFileServer.exe" >"$REMOTE_FILE_SERVER_LOG" 2>&1 &
     echo $! >"$work/remotefileserver.pid"
     wait_for_port 8733
 }
@@ -83,8 +84,9 @@ run_tests()
     start_services
     local out="$root/tests/bin/Debug/net48"
     local status=0
-    (cd "$work" && mono "${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" \
-        "$out/ExpressLinkCloudEdition.Tests.dll" -parallel none -xml "$work/results.xml") || status=$?
+    rm -f "$work/results.xml"
+    mono "${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" \
+        "$out/ExpressLinkCloudEdition.Tests.dll" -parallel none -noshadow -xml "$work/results.xml" || status=$?
     local summary
     summary=$(grep -o '<assembly [^>]*>' "$work/results.xml" || true)
     echo "$(echo "$summary" | sed -n 's/.* passed="\([0-9]*\)".*/\1/p') passed, $(echo "$summary" | sed -n 's/.* failed="\([0-9]*\)".*/\1/p') failed"

@@ -12,6 +12,10 @@ namespace ExpressLinkCloudEdition.Tests
     /// </summary>
     static class TestDatabase
     {
+        /// <summary>
+        /// Each test class calls this first: under Mono, a WCF client that reads the configuration
+        /// before anything else does in the test domain leaves every later read without App.config.
+        /// </summary>
         public static void Reset()
         {
             using (ExpressLinkDatabaseEntities ctx = new ExpressLinkDatabaseEntities())

@@ -12,13 +12,14 @@ namespace ExpressLinkCloudEdition.Tests
     public class UploadFileTests
     {
         private readonly LocalDirectory directory;
-        private readonly RemoteFileServicesClient remoteFileServices = new RemoteFileServicesClient();
+        private readonly RemoteFileServicesClient remoteFileServices;
 
         public UploadFileTests()
         {
             TestDatabase.Reset();
             TestDatabase.SignIn();
             directory = TestDatabase.AddDirectory(false);
+            remoteFileServices = new RemoteFileServicesClient();
         }
 
         private LocalFile AddFile(string name, int size, string status, bool withDocument)

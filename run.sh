@@ -1,10 +1,10 @@
 #!/usr/bin/env bash
 # ./run.sh test   builds src/, stubs/ and tests/, starts PostgreSQL, Azurite and the remote file service
 #                 stand-in, runs the tests under Mono, prints "N passed, N failed", then stops what it started
+# ./run.sh start  builds, starts the same servers and the program, and stops them when it ends
+# The tests' servers keep their data in .run/test, made anew each time; the program's in .run/program.
 set -euo pipefail
 root=$(cd "$(dirname "$0")" && pwd)
-work="$root/.run"
-mkdir -p "$work"
 pgbin=$(dirname "$(command -v initdb || ls /usr/lib/postgresql/*/bin/initdb | tail -n 1)")
 pgport=55432
 
@@ -28,7 +28,6 @@ start_database()
         as_postgres "$pgbin/initdb" -D "$data" -U postgres --auth=trust -E UTF8 >/dev/null
     fi
     as_postgres "$pgbin/pg_ctl" -D "$data" -l "$data/postgres.log" -w -o "-h 127.0.0.1 -p $pgport -k /tmp" start >/dev/null
-    trap stop_services EXIT
     if [ -z "$(psql -h 127.0.0.1 -p $pgport -U postgres -tAc "SELECT 1 FROM pg_database WHERE datname = 'expresslink'")" ]
     then
         psql -h 127.0.0.1 -p $pgport -U postgres -qc "CREATE DATABASE expresslink"
@@ -49,6 +48,7 @@ wait_for_port()
 
 start_services()
 {
+    trap stop_services EXIT
     start_database
     mkdir -p "$work/azurite"
     "$root/stubs/node_modules/.bin/azurite-blob" --blobHost 127.0.0.1 --blobPort 10000 --location "$work/azurite" \
@@ -78,14 +78,26 @@ build()
     [ -d "$root/stubs/node_modules" ] || npm ci --prefix "$root/stubs" --no-audit --no-fund
 }
 
+with_display()
+{
+    if [ -n "${DISPLAY:-}" ]
+    then
+        "$@"
+    else
+        xvfb-run -a "$@"
+    fi
+}
+
 run_tests()
 {
+    work="$root/.run/test"
+    rm -rf "$work"
+    mkdir -p "$work"
     build
     start_services
     local out="$root/tests/bin/Debug/net48"
     local status=0
-    rm -f "$work/results.xml"
-    mono "${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" \
+    with_display mono "${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" \
         "$out/ExpressLinkCloudEdition.Tests.dll" -parallel none -noshadow -xml "$work/results.xml" || status=$?
     local summary
     summary=$(grep -o '<assembly [^>]*>' "$work/results.xml" || true)
@@ -93,7 +105,18 @@ run_tests()
     return $status
 }
 
+start_program()
+{
+    work="$root/.run/program"
+    mkdir -p "$work"
+    build
+    start_services
+    cd "$work"
+    with_display mono "$root/src/bin/Debug/net48/ExpressLinkCloudEdition.exe"
+}
+
 case "${1:-}" in
     test) run_tests ;;
-    *) echo "usage: $0 test" >&2; exit 2 ;;
+    start) start_program ;;
+    *) echo "usage: $0 test|start" >&2; exit 2 ;;
 esac

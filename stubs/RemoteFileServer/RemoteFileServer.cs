@@ -128,7 +128,8 @@ namespace RemoteFileServer
         static void Main()
         {
             CloudBlobContainer container = CloudStorageAccount.Parse(ConfigurationManager.AppSettings["StorageConnectionString"]).CreateCloudBlobClient().GetContainerReference("documents");
-            container.CreateIfNotExists();
+            // Readable by anyone, so a person can list and fetch what was uploaded.
+            container.CreateIfNotExists(BlobContainerPublicAccessType.Container);
             ServiceHost host = new ServiceHost(new RemoteFileServer(container));
             host.AddServiceEndpoint(typeof(IRemoteFileServices), new BasicHttpBinding(), ConfigurationManager.AppSettings["Address"]);
             host.Open();

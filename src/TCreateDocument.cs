@@ -32,6 +32,7 @@ namespace ExpressLinkCloudEdition
             ExpressLinkDatabaseEntities dbContext = new ExpressLinkDatabaseEntities();
 
             RemoteFileServicesClient remoteFileServices = new RemoteFileServicesClient();
+            string serviceTicket = Usettings.Default["serviceTicket"].ToString();
 
             var localFiles = from l in dbContext.LocalFiles
                              where l.Status == "found"
@@ -42,12 +43,12 @@ namespace ExpressLinkCloudEdition
                 {
                     RemoteFileServicesRFSServiceFaultContract fault;
 
-                    Guid documentId = remoteFileServices.InsertDocument(out fault, localFile.LocalDirectory.DocumentTypeId, localFile.FolderInfo, Usettings.Default["serviceTicket"].ToString());
+                    Guid documentId = remoteFileServices.InsertDocument(out fault, localFile.LocalDirectory.DocumentTypeId, localFile.FolderInfo, serviceTicket);
                     if (fault == null)
                     {
                         RemoteFileServicesRFSProperty[] properties = (from p in localFile.FileProperties
                                                                       select new RemoteFileServicesRFSProperty { Label = p.PropertyName, Value = p.PropertyValue }).ToArray();
-                        fault = remoteFileServices.IndexDocument(documentId, properties, Usettings.Default["serviceTicket"].ToString());
+                        fault = remoteFileServices.IndexDocument(documentId, properties, serviceTicket);
                     }
                     // A fault leaves the status "found", so the file is tried again on the next run.
                     if (fault == null)

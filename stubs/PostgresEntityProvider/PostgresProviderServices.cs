@@ -45,7 +45,7 @@ namespace PostgresEntityProvider
         /// <summary>
         /// Turns the T-SQL of EF6's SQL Server generator into PostgreSQL.
         /// </summary>
-        public static string Rewrite(string sql)
+        private static string Rewrite(string sql)
         {
             sql = sql.Replace("[dbo].", "");
             sql = Regex.Replace(sql, @"\[([^\]]*)\]", "\"$1\"");

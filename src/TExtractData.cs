@@ -41,7 +41,7 @@ namespace ExpressLinkCloudEdition
                 if (dir.BatchLocation == true)
                 {
                     System.IO.DirectoryInfo dirInfo = new System.IO.DirectoryInfo(dir.LocalDirectoryName);
-                    FileInfo[] files = dirInfo.GetFiles("*.xml");
+                    FileInfo[] files = dirInfo.Exists ? dirInfo.GetFiles("*.xml") : new FileInfo[0];
                     foreach (FileInfo file in files)
                     {
 
@@ -55,10 +55,10 @@ namespace ExpressLinkCloudEdition
                             // timestamp keeps repeat manifests of the same name from colliding.
                             // Only the extension is replaced; the rest of the path keeps its case.
                             string newFileExtension = Path.ChangeExtension(file.FullName, null) + "_" + DateTime.Now.ToString("yyyyMMddHHmmss") + ".processed";
-                            file.MoveTo(newFileExtension);
-                            batchFile.ImportFilePath = newFileExtension;
                             try
                             {
+                                file.MoveTo(newFileExtension);
+                                batchFile.ImportFilePath = newFileExtension;
                                 System.Xml.Linq.XDocument Batch = System.Xml.Linq.XDocument.Load(batchFile.ImportFilePath);
                                 var descendants = from d in Batch.Descendants("Document")
                                                   select d;
@@ -78,19 +78,19 @@ namespace ExpressLinkCloudEdition
                                     // repeat or miss documents.
                                     var supportedDocuments = from d in descendants.OrderBy(o => (string)o.Element("FileName")).Skip(skip).Take(take)
                                                              select d;
+                                    using (ExpressLinkDatabaseEntities dbD = new ExpressLinkDatabaseEntities())
                                     {
                                         // A fresh context for each page is saved and disposed
                                         // after 1000 documents, so tracked entities do not pile up
                                         // across a large manifest.
-                                        ExpressLinkDatabaseEntities dbD = new ExpressLinkDatabaseEntities();
                                         foreach (var document in supportedDocuments)
                                         {
                                             string fileName = document.Element("FileName").Value;
-                                            // Only rows already saved are found here, so a
-                                            // FileName repeated within the same page is added
-                                            // twice; a repeat on a later page is skipped because
-                                            // the earlier page is already saved.
-                                            var duplicateLocalFile = dbD.LocalFiles.FirstOrDefault(l => l.LocalFileName == fileName);
+                                            // Rows already saved and rows added earlier in this
+                                            // page are both found here, so a repeated FileName is
+                                            // skipped.
+                                            var duplicateLocalFile = dbD.LocalFiles.FirstOrDefault(l => l.LocalFileName == fileName)
+                                                ?? dbD.ObjectStateManager.GetObjectStateEntries(System.Data.Entity.EntityState.Added).Select(s => s.Entity).OfType<LocalFile>().FirstOrDefault(l => l.LocalFileName == fileName);
 
                                             if (duplicateLocalFile == null)
                                             {
@@ -136,15 +136,14 @@ namespace ExpressLinkCloudEdition
                                             }
                                         }
                                         dbD.SaveChanges();
-                                        dbD.Dispose();
                                     }
                                 }
                             }
                             catch (Exception readEx)
                             {
                                 // Errors are logged and the loop moves on to the next manifest.
-                                // The manifest keeps its ".processed" name, so it is not retried
-                                // automatically.
+                                // A renamed manifest keeps its ".processed" name, so it is not
+                                // retried automatically; one that could not be renamed is.
                                 EventLog.RecordEvent("DirectoryId: " + (batchFile.SourceDirectoryId).ToString(), "Batch Import File: " + batchFile.ImportFilePath, "Batch Import Error", readEx.ToString());
                             }
                         }
@@ -153,7 +152,7 @@ namespace ExpressLinkCloudEdition
                 else
                 {
                     System.IO.DirectoryInfo dirInfo = new System.IO.DirectoryInfo(dir.LocalDirectoryName);
-                    FileInfo[] files = dirInfo.GetFiles();
+                    FileInfo[] files = dirInfo.Exists ? dirInfo.GetFiles() : new FileInfo[0];
 
                     foreach (FileInfo fi in files)
                     {

@@ -79,5 +79,25 @@ namespace ExpressLinkCloudEdition.Tests
             Assert.Equal("Batch Import Error", logged.Element("ErrorType").Value);
             Assert.Contains("broken_", logged.Element("FileName").Value);
         }
+
+        [Fact]
+        public void MissingFolderAndManifestThatCannotBeRenamedLeaveTheOtherFoldersToThePass()
+        {
+            Directory.Delete(TestDatabase.AddDirectory(false).LocalDirectoryName);
+            LocalDirectory batch = TestDatabase.AddDirectory(true);
+            // Long enough that the ".processed" name passes the file system's limit.
+            string manifest = Path.Combine(batch.LocalDirectoryName, "Scanned invoices of the north warehouse " + new string('x', 200) + ".xml");
+            new XElement("Batch", new XElement("Document", new XElement("FileName", "one.pdf"))).Save(manifest);
+            LocalDirectory plain = TestDatabase.AddDirectory(false);
+            string scan = Path.Combine(plain.LocalDirectoryName, "scan.pdf");
+            File.WriteAllText(scan, "1");
+
+            TestDatabase.ProcessDirectories();
+
+            Assert.Equal(new[] { scan }, TestDatabase.Files().Select(f => f.LocalFileName));
+            Assert.True(File.Exists(manifest));
+            XElement logged = Assert.Single(XDocument.Load("eventlog.xml").Root.Elements("Event"));
+            Assert.Equal("Batch Import Error", logged.Element("ErrorType").Value);
+        }
     }
 }

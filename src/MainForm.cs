@@ -25,7 +25,9 @@ namespace ExpressLinkCloudEdition
             string password = passwordTextBox.Text;
             // Mono's WCF client can deadlock when it waits on the window's thread, so the call is
             // made on a pool thread and waited for here.
-            if (Task.Run(() => remoteFileServices.Login(out serviceTicket, emailAddress, password)).Result)
+            bool accepted = Task.Run(() => remoteFileServices.Login(out serviceTicket, emailAddress, password)).Result;
+            remoteFileServices.Close();
+            if (accepted)
             {
                 Usettings.Default["serviceTicket"] = serviceTicket;
                 Usettings.Default.Save();

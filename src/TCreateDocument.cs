@@ -68,6 +68,7 @@ namespace ExpressLinkCloudEdition
                 }
             }
             dbContext.Dispose();
+            remoteFileServices.Close();
         }
     }
 }

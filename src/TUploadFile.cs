@@ -56,6 +56,7 @@ namespace ExpressLinkCloudEdition
                 FileInfo fileInfo = new FileInfo(localFile.LocalFileName);
                 if (fileInfo.Exists)
                 {
+                    FileStream fs = null;
                     try
                     {
 
@@ -74,7 +75,7 @@ namespace ExpressLinkCloudEdition
                             // Convert.ToInt32 throws for files of 2 GB or more, which are then
                             // marked "upload failed".
                             int fileSize = Convert.ToInt32(fileInfo.Length);
-                            FileStream fs = fileInfo.OpenRead();
+                            fs = fileInfo.OpenRead();
                             // Files under 1 MB go up in one call; larger ones are split into 1 MB
                             // blocks.
                             if (fileSize < 1048576)
@@ -129,6 +130,10 @@ namespace ExpressLinkCloudEdition
                     }
                     catch (Exception uploadException)
                     {
+                        if (fs != null)
+                        {
+                            fs.Close();
+                        }
                         // Any failure, from the permission call through the commit, marks the file
                         // for retry on the next run.
                         localFile.Update("upload failed");
@@ -141,6 +146,7 @@ namespace ExpressLinkCloudEdition
                 }
             }
             dbContext.Dispose();
+            remoteFileServices.Close();
         }
     }
 }

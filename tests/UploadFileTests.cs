@@ -96,5 +96,19 @@ namespace ExpressLinkCloudEdition.Tests
             Assert.Equal("Upload File Error", logged.Element("ErrorType").Value);
             Assert.Equal(noDocument.LocalFileName, logged.Element("FileName").Value);
         }
+
+        [Fact]
+        public void RejectedBlockUploadLeavesTheFileClosed()
+        {
+            LocalFile rejected = AddFile("rejected.tif", 2 * 1048576, "created successfully", true);
+            CloudBlockBlob leased = CloudStorageAccount.DevelopmentStorageAccount.CreateCloudBlobClient().GetContainerReference("documents").GetBlockBlobReference(rejected.DocumentId + ".tif");
+            leased.UploadText("");
+            leased.AcquireLease(null, null);
+
+            new TUploadFile().Start();
+
+            TestDatabase.WaitForStatus(rejected.LocalFileId, "upload failed");
+            new FileStream(rejected.LocalFileName, FileMode.Open, FileAccess.ReadWrite, FileShare.None).Dispose();
+        }
     }
 }

@@ -249,17 +249,19 @@ namespace ExpressLinkCloudEdition
         /// </summary>
         public void Update(string status)
         {
-            ExpressLinkDatabaseEntities ctx = new ExpressLinkDatabaseEntities();
-            // If no stored row has this LocalFileId, FirstOrDefault returns null and the next line
-            // throws NullReferenceException.
-            LocalFile localfile = (from l in ctx.LocalFiles
-                                   where l.LocalFileId == this.LocalFileId
-                                   select l).FirstOrDefault<LocalFile>();
-            localfile.Status = status;
-            localfile.StatusUpdatedOn = DateTime.Now;
-            ctx.SaveChanges();
-            // Dispose is skipped when SaveChanges throws, because there is no using or finally.
-            ctx.Dispose();
+            using (ExpressLinkDatabaseEntities ctx = new ExpressLinkDatabaseEntities())
+            {
+                // If no stored row has this LocalFileId, there is nothing to update.
+                LocalFile localfile = (from l in ctx.LocalFiles
+                                       where l.LocalFileId == this.LocalFileId
+                                       select l).FirstOrDefault<LocalFile>();
+                if (localfile != null)
+                {
+                    localfile.Status = status;
+                    localfile.StatusUpdatedOn = DateTime.Now;
+                    ctx.SaveChanges();
+                }
+            }
         }
     }
 }

@@ -18,12 +18,11 @@ namespace ExpressLinkCloudEdition
             if (fi.Exists)
             {
                 XDocument events = XDocument.Load(@"eventlog.xml");
-                // Descendants finds an Events element at any depth, but Element looks only at the
-                // root's direct children; a nested Events would pass this check and make Element
-                // return null.
+                // Events is found at any depth, so a log whose Events sits under another root is
+                // appended to as well.
                 if (events.Descendants("Events").Any())
                 {
-                    events.Element("Events").Add(
+                    events.Descendants("Events").First().Add(
                             new XElement("Event",
                                                 new XElement("Directory", directoryname),
                                                 new XElement("FileName", filename),
@@ -35,8 +34,8 @@ namespace ExpressLinkCloudEdition
                 else
                 {
                     // Reached only when the document has a root but no Events element anywhere.
-                    // Adding a second root element to a document that already has one throws.
-                    events.Add(
+                    // A document holds only one root element, so Events is added under it.
+                    events.Root.Add(
                         new XElement("Events",
                                         new XElement("Event",
                                             new XElement("Directory", directoryname),

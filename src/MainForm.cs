@@ -43,6 +43,7 @@ namespace ExpressLinkCloudEdition
             Options options = Options.GetOptions();
             options.RunOnStartup = runOnStartupCheckBox.Checked;
             options.Save();
+            runOnStartupCheckBox.Checked = options.RunOnStartup;
         }
 
         private void workTimer_Tick(object sender, EventArgs e)

@@ -17,13 +17,15 @@ namespace ExpressLinkCloudEdition
         {
             //WE NEED TO SET PERMISSIONS BEFORE RUNNING THE STARTUP
             //Set permissions BEFORE calling 'SetValue'
+            // The user's rule is added to the key's own rules, not put in their place, and grants
+            // no right to write to the machine-wide Run key.
             string us = Environment.UserDomainName + "\\" + Environment.UserName;
-            RegistrySecurity rs = new RegistrySecurity();
-            rs.AddAccessRule(new RegistryAccessRule(us, RegistryRights.QueryValues | RegistryRights.SetValue |
-                                                        RegistryRights.CreateSubKey | RegistryRights.EnumerateSubKeys |
-                                                        RegistryRights.Notify | RegistryRights.Delete |
+            RegistrySecurity rs;
+            RegistryAccessRule rule = new RegistryAccessRule(us, RegistryRights.QueryValues |
+                                                        RegistryRights.EnumerateSubKeys |
+                                                        RegistryRights.Notify |
                                                         RegistryRights.ReadPermissions,
-                                                        InheritanceFlags.None, PropagationFlags.None, AccessControlType.Allow));
+                                                        InheritanceFlags.None, PropagationFlags.None, AccessControlType.Allow);
 
             Microsoft.Win32.RegistryKey key;
             if (RunOnStartup)
@@ -36,6 +38,8 @@ namespace ExpressLinkCloudEdition
                     key = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Run", true);
                     // This runs before the null check, so a missing key throws
                     // NullReferenceException here and the "key is empty" branch cannot be reached.
+                    rs = key.GetAccessControl();
+                    rs.AddAccessRule(rule);
                     key.SetAccessControl(rs);
                     if (key != null)
                     {
@@ -50,6 +54,8 @@ namespace ExpressLinkCloudEdition
                 catch (Exception ex)
                 {
                     MessageBox.Show("Could not set startup parameter.\r\n" + ex.ToString());
+                    // Save then stores the option as off, as no Run value was written.
+                    RunOnStartup = false;
                 }
             }
             else
@@ -58,6 +64,8 @@ namespace ExpressLinkCloudEdition
                 try
                 {
                     key = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Run", true);
+                    rs = key.GetAccessControl();
+                    rs.AddAccessRule(rule);
                     key.SetAccessControl(rs);
                     if (key != null)
                     {

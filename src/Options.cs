@@ -27,7 +27,7 @@ namespace ExpressLinkCloudEdition
                                                         RegistryRights.ReadPermissions,
                                                         InheritanceFlags.None, PropagationFlags.None, AccessControlType.Allow);
 
-            Microsoft.Win32.RegistryKey key;
+            Microsoft.Win32.RegistryKey key = null;
             if (RunOnStartup)
             {
                 //Add to Registry (Machine)
@@ -53,6 +53,8 @@ namespace ExpressLinkCloudEdition
                 }
                 catch (Exception ex)
                 {
+                    if (key != null)
+                        key.Close();
                     MessageBox.Show("Could not set startup parameter.\r\n" + ex.ToString());
                     // Save then stores the option as off, as no Run value was written.
                     RunOnStartup = false;
@@ -77,6 +79,8 @@ namespace ExpressLinkCloudEdition
                 }
                 catch
                 {
+                    if (key != null)
+                        key.Close();
                     // Unlike the enabling branch, failures here propagate, and the original
                     // exception is dropped.
                     throw new System.ApplicationException("Could not set startup parameter.");

@@ -34,14 +34,14 @@ namespace ExpressLinkCloudEdition
             ExpressLinkDatabaseEntities dbContext = new ExpressLinkDatabaseEntities();
 
 
-            var foundFiles = from l in dbContext.LocalFiles
-                             where l.Status == "upload failed"
-                             select l;
-            foreach (LocalFile foundFile in foundFiles)
+            var failedFiles = from l in dbContext.LocalFiles
+                              where l.Status == "upload failed"
+                              select l;
+            foreach (LocalFile failedFile in failedFiles)
             {
                 // Failed uploads are reset to "created successfully" so they are retried in this
                 // same pass.
-                foundFile.Update("created successfully");
+                failedFile.Update("created successfully");
             }
 
             RemoteFileServicesClient remoteFileServices = new RemoteFileServicesClient();
@@ -90,18 +90,18 @@ namespace ExpressLinkCloudEdition
                             else
                             {
                                 CloudBlockBlob blob = new CloudBlockBlob(localFile.AuthorizedStorageUri);
-                                int blockBlobSizeInMB = 1048576;
+                                int blockBlobSize = 1048576;
                                 // For example, a 2,621,440-byte file gives 3 blocks: two full
                                 // 1,048,576-byte blocks and a last block of 524,288 bytes. A size
                                 // that is an exact multiple of 1 MB ends with a full last block.
-                                int totalBlocks = (int)(Math.Ceiling((double)fileSize / (double)blockBlobSizeInMB));
+                                int totalBlocks = (int)(Math.Ceiling((double)fileSize / (double)blockBlobSize));
                                 int use_blocks = totalBlocks - 1;
                                 string[] blocklist = new string[totalBlocks];
                                 for (int blockCount = 0; blockCount < use_blocks; blockCount++)
                                 {
-                                    byte[] blockData = new byte[blockBlobSizeInMB];
-                                    fs.Position = blockCount * blockBlobSizeInMB;
-                                    fs.Read(blockData, 0, blockBlobSizeInMB);
+                                    byte[] blockData = new byte[blockBlobSize];
+                                    fs.Position = blockCount * blockBlobSize;
+                                    fs.Read(blockData, 0, blockBlobSize);
                                     // Block IDs are the base64 of a 4-byte int, so every ID has
                                     // the same length. IDs count from 1.
                                     string blockId = Convert.ToBase64String(System.BitConverter.GetBytes(blockCount + 1));
@@ -110,10 +110,10 @@ namespace ExpressLinkCloudEdition
                                 }
                                 // The last block is sized to the remaining bytes rather than
                                 // padded to 1 MB, so the blob length equals the file length.
-                                int lastFileBlockSize = fileSize - use_blocks * blockBlobSizeInMB;
+                                int lastFileBlockSize = fileSize - use_blocks * blockBlobSize;
                                 {
                                     byte[] lastBlockData = new byte[lastFileBlockSize];
-                                    fs.Position = use_blocks * blockBlobSizeInMB;
+                                    fs.Position = use_blocks * blockBlobSize;
                                     fs.Read(lastBlockData, 0, lastFileBlockSize);
                                     string lastBlockId = Convert.ToBase64String(System.BitConverter.GetBytes(use_blocks + 1));
                                     blob.PutBlock(lastBlockId, new MemoryStream(lastBlockData, true), null);

@@ -59,12 +59,12 @@ namespace ExpressLinkCloudEdition
                     }
                     else
                     {
-                        EventLog.RecordEvent((string)localFile.LocalDirectory.LocalDirectoryName, (string)localFile.LocalFileName, "Create Document Error", fault.Details);
+                        EventLog.RecordEvent(localFile.LocalDirectory.LocalDirectoryName, localFile.LocalFileName, "Create Document Error", fault.Details);
                     }
                 }
                 catch (Exception createException)
                 {
-                    EventLog.RecordEvent((string)localFile.LocalDirectory.LocalDirectoryName, (string)localFile.LocalFileName, "Create Document Error", (string)createException.ToString());
+                    EventLog.RecordEvent(localFile.LocalDirectory.LocalDirectoryName, localFile.LocalFileName, "Create Document Error", createException.ToString());
                 }
             }
             dbContext.Dispose();

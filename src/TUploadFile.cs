@@ -94,7 +94,7 @@ namespace ExpressLinkCloudEdition
                                 // For example, a 2,621,440-byte file gives 3 blocks: two full
                                 // 1,048,576-byte blocks and a last block of 524,288 bytes. A size
                                 // that is an exact multiple of 1 MB ends with a full last block.
-                                int totalBlocks = (int)(Math.Ceiling((double)fileSize / (double)blockBlobSize));
+                                int totalBlocks = (int)(Math.Ceiling((double)fileSize / blockBlobSize));
                                 int use_blocks = totalBlocks - 1;
                                 string[] blocklist = new string[totalBlocks];
                                 for (int blockCount = 0; blockCount < use_blocks; blockCount++)
@@ -137,7 +137,7 @@ namespace ExpressLinkCloudEdition
                         // Any failure, from the permission call through the commit, marks the file
                         // for retry on the next run.
                         localFile.Update("upload failed");
-                        EventLog.RecordEvent((string)localFile.LocalDirectory.LocalDirectoryName, (string)localFile.LocalFileName, "Upload File Error", (string)uploadException.ToString());
+                        EventLog.RecordEvent(localFile.LocalDirectory.LocalDirectoryName, localFile.LocalFileName, "Upload File Error", uploadException.ToString());
                     }
                 }
                 else

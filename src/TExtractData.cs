@@ -54,11 +54,11 @@ namespace ExpressLinkCloudEdition
                             // so a later run never imports it twice, even if parsing fails. The
                             // timestamp keeps repeat manifests of the same name from colliding.
                             // Only the extension is replaced; the rest of the path keeps its case.
-                            string newFileExtension = Path.ChangeExtension(file.FullName, null) + "_" + DateTime.Now.ToString("yyyyMMddHHmmss") + ".processed";
+                            string processedFilePath = Path.ChangeExtension(file.FullName, null) + "_" + DateTime.Now.ToString("yyyyMMddHHmmss") + ".processed";
                             try
                             {
-                                file.MoveTo(newFileExtension);
-                                batchFile.ImportFilePath = newFileExtension;
+                                file.MoveTo(processedFilePath);
+                                batchFile.ImportFilePath = processedFilePath;
                                 System.Xml.Linq.XDocument Batch = System.Xml.Linq.XDocument.Load(batchFile.ImportFilePath);
                                 var descendants = from d in Batch.Descendants("Document")
                                                   select d;
@@ -72,18 +72,17 @@ namespace ExpressLinkCloudEdition
                                 for (int currentBatch = 0; currentBatch < batchCount; currentBatch++)
                                 {
                                     int skip = currentBatch * batchSize;
-                                    int take = batchSize;
                                     // Paging depends on a stable order, so documents are sorted by
                                     // FileName before Skip and Take; without the sort a page could
                                     // repeat or miss documents.
-                                    var supportedDocuments = from d in descendants.OrderBy(o => (string)o.Element("FileName")).Skip(skip).Take(take)
-                                                             select d;
+                                    var pageDocuments = from d in descendants.OrderBy(o => (string)o.Element("FileName")).Skip(skip).Take(batchSize)
+                                                        select d;
                                     using (ExpressLinkDatabaseEntities dbD = new ExpressLinkDatabaseEntities())
                                     {
                                         // A fresh context for each page is saved and disposed
                                         // after 1000 documents, so tracked entities do not pile up
                                         // across a large manifest.
-                                        foreach (var document in supportedDocuments)
+                                        foreach (var document in pageDocuments)
                                         {
                                             string fileName = document.Element("FileName").Value;
                                             // Rows already saved and rows added earlier in this
